@@ -4,8 +4,6 @@ using Microsoft.AspNetCore.Mvc.RazorPages;
 using Ixtetor.Vcp.AspNetCore.Mvc.UI.Bootstrap.TagHelpers.Modal;
 using Microsoft.AspNetCore.Mvc.Localization;
 using Ixtetor.FileManagement.Localization;
-using Ixtetor.Vcp.AspNetCore.Mvc.UI.Bootstrap.TagHelpers.Table;
-using Ixtetor.Vcp.AspNetCore.Mvc.UI.Bootstrap.TagHelpers.Grid;
 using Ixtetor.FileManagement.FileManagement.File.Dto;
 using Ixtetor.FileManagement.FileManagement.File;
 
@@ -26,5 +24,11 @@ public class MoveModalModel : FileManagementPageModel
     public MoveModalModel(IFileAppService fileAppService)
     {
         _fileAppService = fileAppService;
+    }
+
+    public async Task OnGetAsync()
+    {
+        var file = await _fileAppService.GetAsync(Id);
+        MoveFileInput = new() { Id = file.Id, NewDirectoryId = file.ParentId, ConcurrencyStamp = file.ConcurrencyStamp };
     }
 }

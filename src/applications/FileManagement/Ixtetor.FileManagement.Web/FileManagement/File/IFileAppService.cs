@@ -1,0 +1,8 @@
+using Ixtetor.FileManagement.FileManagement.File.Dto;
+
+namespace Ixtetor.FileManagement.FileManagement.File;
+
+public interface IFileAppService
+{
+    Task<FileInfoDto> GetAsync(Guid id);
+}

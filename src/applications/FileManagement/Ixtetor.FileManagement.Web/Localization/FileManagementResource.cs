@@ -1,0 +1,3 @@
+namespace Ixtetor.FileManagement.Localization;
+
+public class FileManagementResource;

@@ -1,0 +1,5 @@
+using Microsoft.AspNetCore.Mvc.RazorPages;
+
+namespace Ixtetor.FileManagement.Web.Pages.FileManagement;
+
+public abstract class FileManagementPageModel : PageModel;
