@@ -5,4 +5,5 @@ namespace Ixtetor.FileManagement.FileManagement.File;
 public interface IFileAppService
 {
     Task<FileInfoDto> GetAsync(Guid id);
+    Task MoveAsync(MoveFileInput input);
 }

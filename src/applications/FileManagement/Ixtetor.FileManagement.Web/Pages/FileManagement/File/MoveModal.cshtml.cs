@@ -17,6 +17,7 @@ public class MoveModalModel : FileManagementPageModel
     [HiddenInput]
     [BindProperty(SupportsGet = true)]
     public Guid Id { get; set; }
+    [BindProperty]
     public MoveFileInput MoveFileInput { get; set; }
 
 
@@ -30,5 +31,11 @@ public class MoveModalModel : FileManagementPageModel
     {
         var file = await _fileAppService.GetAsync(Id);
         MoveFileInput = new() { Id = file.Id, NewDirectoryId = file.ParentId, ConcurrencyStamp = file.ConcurrencyStamp };
+    }
+
+    public async Task<IActionResult> OnPostAsync()
+    {
+        await _fileAppService.MoveAsync(MoveFileInput);
+        return new NoContentResult();
     }
 }
